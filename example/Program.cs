@@ -1,0 +1,13 @@
+// Does the engine's part: enables the sheet, then runs a frame at each time given in seconds.
+using System;
+using UnityEngine;
+
+var sheet = new AnimationSpriteSheet();
+sheet.OnEnable();
+foreach (var argument in args)
+{
+    Time.time = float.Parse(argument);
+    sheet.Update();
+    var material = sheet.renderer.material;
+    Console.WriteLine($"{argument}s: offset {material.offsets["_MainTex"]} scale {material.scales["_MainTex"]}");
+}
