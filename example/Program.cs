@@ -1,4 +1,3 @@
-// Does the engine's part: enables the sheet, then runs a frame at each time given in seconds.
 using System;
 using UnityEngine;
 
