@@ -28,7 +28,7 @@ public partial class AnimationSpriteSheet : MonoBehaviour
         frame = (int)(Time.time * this.fps);
         frame = frame % (this.uvX * this.uvY);
         Vector2 size;
-        size = new Vector2(1f / (float)this.uvX, 1f / (float)this.uvY);
+        size = new Vector2(1f / this.uvX, 1f / this.uvY);
         int column;
         int row;
         column = frame % this.uvX;
@@ -36,7 +36,7 @@ public partial class AnimationSpriteSheet : MonoBehaviour
         Vector2 offset;
         // Offsets count from the texture's bottom, so row 0 maps to the top strip: with uvY 2, row
         // 0 gives y 0.5 and row 1 gives y 0.
-        offset = new Vector2((float)column * size.x, 1f - size.y - (float)row * size.y);
+        offset = new Vector2(column * size.x, 1f - size.y - row * size.y);
         this.renderer.material.SetTextureOffset("_MainTex", offset);
         this.renderer.material.SetTextureScale("_MainTex", size);
     }
